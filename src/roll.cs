@@ -1,0 +1,14 @@
+using UnityEngine;
+
+[System.Serializable]
+public class roll: MonoBehaviour {
+	public Vector3 b; 
+	
+	public void Start () {
+	
+	}
+	
+	public void Update () {
+		GetComponent<Rigidbody>().angularVelocity = new Vector3 (b.x,b.y,b.z);
+	}
+}
