@@ -19,8 +19,9 @@ static class Game {
 		ball.AddComponent<roll>().b = new Vector3(0, 0, -2);
 		skin = ball.AddComponent<Renderer>().material;
 		ball.AddComponent<offsetscroll>();
-		view.AddComponent<Camera>();
+		ball.AddComponent<playernew>();
 		view.AddComponent<camera>();
+		view.AddComponent<Camera>();
 		view.AddComponent<playernew>().playerlook = ball;
 		view.AddComponent<sleep>();
 		view.AddComponent<back>();

@@ -2,8 +2,9 @@ using UnityEngine;
 
 [System.Serializable]
 public class camera: MonoBehaviour {
-	public int count = Camera.allCamerasCount;
+	public int count;
 	public void Start () {
+		count = Camera.allCamerasCount;
 		print("We've got " + count + " cameras");
 	}
 	

@@ -10,7 +10,7 @@ public class playernew: MonoBehaviour {
         {
             Transform target = (Transform)playerlook.GetComponent(typeof(Transform));
             transform.LookAt(target);
+            transform.position = Vector3.Lerp(transform.position,playerlook.transform.position,0.08F);
         }
-        transform.position = Vector3.Lerp(transform.position,playerlook.transform.position,0.08F);
 	}
 }
