@@ -10,7 +10,7 @@ public class gamestart: MonoBehaviour {
 	tim = tim + 1 * Time.deltaTime;
 	if(tim > 5){
 		gameObject.SetActive(false);
-		playercontrol.a = 1;
+		playercontrol.state = 1;
 	}
 	}
 }

@@ -4,18 +4,18 @@ using UnityEngine;
 public class playercontrol: MonoBehaviour {
 	public Animator ani;
 	[System.NonSerialized]
-	public static int a; 
+	public static int state; 
 	public void Start () {
-	a = 0;
+	state = 0;
 	}
 	public void Update () {
-	if(a == 0){
+	if(state == 0){
 	  ani.SetFloat("anispeed", 0); 
 	}
-	if(a == 1){
+	if(state == 1){
 	  ani.SetFloat("anispeed", 1); 
 	}
-	if(a == 2){
+	if(state == 2){
 	  ani.SetFloat("anispeed", 2); 
 	}
 	}
