@@ -8,8 +8,7 @@ public class playernew: MonoBehaviour {
 	public void Update () {
 		if(playerlook)
         {
-            Transform target = (Transform)playerlook.GetComponent(typeof(Transform));
-            transform.LookAt(target);
+            transform.LookAt(playerlook.transform);
             transform.position = Vector3.Lerp(transform.position,playerlook.transform.position,0.08F);
         }
 	}
