@@ -9,6 +9,6 @@ public class roll: MonoBehaviour {
 	}
 	
 	public void Update () {
-		GetComponent<Rigidbody>().angularVelocity = new Vector3 (b.x,b.y,b.z);
+		GetComponent<Rigidbody>().angularVelocity = b;
 	}
 }
